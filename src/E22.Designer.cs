@@ -72,6 +72,9 @@ namespace RF_Setting_E22_
             this.toolTip = new System.Windows.Forms.ToolTip(this.components);
             this.ConfigTabControl = new System.Windows.Forms.TabControl();
             this.LocalTabPage = new System.Windows.Forms.TabPage();
+            this.RemoteTabPage = new System.Windows.Forms.TabPage();
+            this.Read_button_r = new System.Windows.Forms.Button();
+            this.Remote_Config_button = new System.Windows.Forms.Button();
             this.Parity_lable_r = new System.Windows.Forms.Label();
             this.Channel_lable_r = new System.Windows.Forms.Label();
             this.AirRate_lable_r = new System.Windows.Forms.Label();
@@ -108,6 +111,7 @@ namespace RF_Setting_E22_
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).BeginInit();
             this.ConfigTabControl.SuspendLayout();
             this.LocalTabPage.SuspendLayout();
+            this.RemoteTabPage.SuspendLayout();
             this.SuspendLayout();
             // 
             // Parameter_panel
@@ -599,6 +603,7 @@ namespace RF_Setting_E22_
             // ConfigTabControl
             // 
             this.ConfigTabControl.Controls.Add(this.LocalTabPage);
+            this.ConfigTabControl.Controls.Add(this.RemoteTabPage);
             this.ConfigTabControl.Location = new System.Drawing.Point(3, 243);
             this.ConfigTabControl.Name = "ConfigTabControl";
             this.ConfigTabControl.SelectedIndex = 0;
@@ -615,6 +620,74 @@ namespace RF_Setting_E22_
             this.LocalTabPage.TabIndex = 0;
             this.LocalTabPage.Text = "本地配置";
             this.LocalTabPage.UseVisualStyleBackColor = true;
+            // 
+            // RemoteTabPage
+            // 
+            this.RemoteTabPage.Controls.Add(this.Read_button_r);
+            this.RemoteTabPage.Controls.Add(this.Remote_Config_button);
+            this.RemoteTabPage.Controls.Add(this.ChanelRssi_Set_r);
+            this.RemoteTabPage.Controls.Add(this.ChannelRssi_Lable_r);
+            this.RemoteTabPage.Controls.Add(this.Power_Set_rr);
+            this.RemoteTabPage.Controls.Add(this.Power_lable_r);
+            this.RemoteTabPage.Controls.Add(this.Keys_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Keys_label_r);
+            this.RemoteTabPage.Controls.Add(this.WorCycle_Set_r);
+            this.RemoteTabPage.Controls.Add(this.WorCycle_label_r);
+            this.RemoteTabPage.Controls.Add(this.WorEnable_Set_r);
+            this.RemoteTabPage.Controls.Add(this.WorEnable_label_r);
+            this.RemoteTabPage.Controls.Add(this.NETID_Set_r);
+            this.RemoteTabPage.Controls.Add(this.RelayEnable_Set_r);
+            this.RemoteTabPage.Controls.Add(this.DateRssi_Set_r);
+            this.RemoteTabPage.Controls.Add(this.TranslateMode_Set_r);
+            this.RemoteTabPage.Controls.Add(this.TranslateMode_lable_r);
+            this.RemoteTabPage.Controls.Add(this.RelayEnable_lable_r);
+            this.RemoteTabPage.Controls.Add(this.LbtEnable_lable_r);
+            this.RemoteTabPage.Controls.Add(this.RssiEnable_lable_r);
+            this.RemoteTabPage.Controls.Add(this.LbtEnable_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Baud_lable_r);
+            this.RemoteTabPage.Controls.Add(this.PacketLen_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Airrate_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Parity_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Addr_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Channel_Set_r);
+            this.RemoteTabPage.Controls.Add(this.Baud_Set_r);
+            this.RemoteTabPage.Controls.Add(this.NETID_lable_r);
+            this.RemoteTabPage.Controls.Add(this.PacketLen_lable_r);
+            this.RemoteTabPage.Controls.Add(this.AirRate_lable_r);
+            this.RemoteTabPage.Controls.Add(this.Addr_lable_r);
+            this.RemoteTabPage.Controls.Add(this.Channel_lable_r);
+            this.RemoteTabPage.Controls.Add(this.Parity_lable_r);
+            this.RemoteTabPage.Location = new System.Drawing.Point(4, 25);
+            this.RemoteTabPage.Name = "RemoteTabPage";
+            this.RemoteTabPage.Padding = new System.Windows.Forms.Padding(3);
+            this.RemoteTabPage.Size = new System.Drawing.Size(902, 274);
+            this.RemoteTabPage.TabIndex = 1;
+            this.RemoteTabPage.Text = "远程配置";
+            this.RemoteTabPage.UseVisualStyleBackColor = true;
+            // 
+            // Read_button_r
+            // 
+            this.Read_button_r.Font = new System.Drawing.Font("微软雅黑", 8.5F);
+            this.Read_button_r.Location = new System.Drawing.Point(649, 220);
+            this.Read_button_r.Margin = new System.Windows.Forms.Padding(4);
+            this.Read_button_r.Name = "Read_button_r";
+            this.Read_button_r.Size = new System.Drawing.Size(100, 32);
+            this.Read_button_r.TabIndex = 81;
+            this.Read_button_r.Text = "读取远程参数";
+            this.Read_button_r.UseVisualStyleBackColor = true;
+            this.Read_button_r.Click += new System.EventHandler(this.Read_button_r_Click_1);
+            // 
+            // Remote_Config_button
+            // 
+            this.Remote_Config_button.Font = new System.Drawing.Font("微软雅黑", 8.5F);
+            this.Remote_Config_button.Location = new System.Drawing.Point(772, 220);
+            this.Remote_Config_button.Margin = new System.Windows.Forms.Padding(4);
+            this.Remote_Config_button.Name = "Remote_Config_button";
+            this.Remote_Config_button.Size = new System.Drawing.Size(120, 32);
+            this.Remote_Config_button.TabIndex = 82;
+            this.Remote_Config_button.Text = "配置远程模块";
+            this.Remote_Config_button.UseVisualStyleBackColor = true;
+            this.Remote_Config_button.Click += new System.EventHandler(this.Remote_Config_button_Click_1);
             // 
             // Parity_lable_r
             // 
@@ -1005,6 +1078,8 @@ namespace RF_Setting_E22_
             ((System.ComponentModel.ISupportInitialize)(this.pictureBox1)).EndInit();
             this.ConfigTabControl.ResumeLayout(false);
             this.LocalTabPage.ResumeLayout(false);
+            this.RemoteTabPage.ResumeLayout(false);
+            this.RemoteTabPage.PerformLayout();
             this.ResumeLayout(false);
             this.PerformLayout();
 
@@ -1054,6 +1129,9 @@ namespace RF_Setting_E22_
         private System.Windows.Forms.Label ChannelRssi_Lable;
         private System.Windows.Forms.TabControl ConfigTabControl;
         private System.Windows.Forms.TabPage LocalTabPage;
+        private System.Windows.Forms.TabPage RemoteTabPage;
+        private System.Windows.Forms.Button Read_button_r;
+        private System.Windows.Forms.Button Remote_Config_button;
         private System.Windows.Forms.Label Parity_lable_r;
         private System.Windows.Forms.Label Channel_lable_r;
         private System.Windows.Forms.Label AirRate_lable_r;

@@ -848,6 +848,7 @@ namespace RF_Setting_E22_
                 // readFilish is set only after the values are on screen. It gates both the
                 // language-switch refresh and the channel caps in StrConvertToParam.
                 Modules.CovertBuffToByteParam(buff);
+                ReadModuleVersion();//读模块版本信息
                 MSG_TXB.Invoke(new UI_DispDelegate(MSG_TXB_Disp));//执行委托方法
                 this.Invoke(new TeDispDelegate(UI_EnableUpdate), new object[] { true });//执行委托方法
                 this.Invoke(new UI_DispDelegate(UI_ValueUpdate));//执行委托方法
