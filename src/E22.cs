@@ -401,7 +401,7 @@ namespace RF_Setting_E22_
             // Modules.AirRate itself is rewritten above, from the module's code to a list index.
             // Codes 0, 1 and 2 all select the first entry, and higher codes drop by 2, so code 5
             // selects index 3. The field keeps holding an index until WriteParam_button_Click adds
-            // the 2 back after a successful write.
+            // the 2 back after a successful write, or a language switch takes the code from the box.
             Airrate_Set.SelectedIndex = Modules.AirRate;//更新空中速率
             PacketLen_Set.SelectedIndex = Modules.PacketLen;//更新发包长度
             TranslateMode_Set.SelectedIndex = Modules.TranslateMode;//更新传输模式
@@ -767,8 +767,9 @@ namespace RF_Setting_E22_
         private void windowDisplay_r()
         {
             // Same parsing as windowDisplay, applied to the remote identity. It fills the remote
-            // boxes and the _r defaults, but it writes into the same Modules.AirRate_enum,
-            // Modules.Power_enum and airEnumLength as the local path.
+            // boxes, the _r defaults and the remote lists Modules.AirRate_enum_r and
+            // Modules.Power_enum_r, so the local lists stay the local module's. airEnumLength is
+            // shared with the local path.
             deviceModelsType = Modules.GetModelsType(Modules.Name_r, Modules.myFrequency_r,Modules.myPower_r);
 
             string[] ConfigListTemp = ConfigFile.Split('*');
@@ -789,14 +790,14 @@ namespace RF_Setting_E22_
                     byte j = 0;
                     foreach (string _ConfigFile2 in _ConfigFile1)
                     {
-                        Modules.AirRate_enum[j++] = _ConfigFile2;
+                        Modules.AirRate_enum_r[j++] = _ConfigFile2;
                     }
                     airEnumLength = j;//获得速率选项
 
                     j = 0;
                     foreach (string Bf433 in _Bf433)
                     {
-                        Modules.Power_enum[j++] = Bf433;
+                        Modules.Power_enum_r[j++] = Bf433;
                     }
 
                     Airrate_Set_r.Items.Clear();
@@ -869,11 +870,12 @@ namespace RF_Setting_E22_
         private void CN_button_Click(object sender, EventArgs e)//中文点击响应
         {
             Modules.LanguageFlag = (byte)Module.Language.Chinese;//更新本系统的语言状态
+            Modules.AirRate = (byte)((ComboBoxValueGet(Airrate_Set, Modules.AirRate_enum))+2);//还原空中速率编码
             UI_Init();//界面UI初始化
             if (1 == readFilish)
             {
-                UI_ValueUpdate();//刷新当前的UI
                 MSG_TXB.Invoke(new UI_DispDelegate(MSG_TXB_Disp));//执行委托方法
+                UI_ValueUpdate();//刷新当前的UI
                 
             }
 
@@ -883,11 +885,12 @@ namespace RF_Setting_E22_
         private void EN_button_Click(object sender, EventArgs e)//英文点击响应
         {
             Modules.LanguageFlag = (byte)Module.Language.English;//更新本系统的语言状态
+            Modules.AirRate = (byte)((ComboBoxValueGet(Airrate_Set, Modules.AirRate_enum))+2);//还原空中速率编码
             UI_Init();//界面UI初始化
             if (1 == readFilish)
             {
-                UI_ValueUpdate();//刷新当前的UI
                 MSG_TXB.Invoke(new UI_DispDelegate(MSG_TXB_Disp));//执行委托方法
+                UI_ValueUpdate();//刷新当前的UI
                 
             }
 
@@ -1488,11 +1491,11 @@ namespace RF_Setting_E22_
         {
             Modules.UartRate_r = ComboBoxValueGet(Baud_Set_r, Modules.UartRate_enum);
             Modules.UartParity_r = ComboBoxValueGet(Parity_Set_r, Modules.UartParity_enum);
-            Modules.AirRate_r = ComboBoxValueGet(Airrate_Set_r, Modules.AirRate_enum);
+            Modules.AirRate_r = ComboBoxValueGet(Airrate_Set_r, Modules.AirRate_enum_r);
             Modules.PacketLen_r = ComboBoxValueGet(PacketLen_Set_r, Modules.PacketLen_enum);
             Modules.WOR_r = ComboBoxValueGet(WorCycle_Set_r, Modules.WOR_enum);
-            Modules.Power_r = ComboBoxValueGet(Power_Set_rr, Modules.Power_enum);
-            Modules.Power_r = ComboBoxValueGet(Power_Set_rr, Modules.Power_enum);
+            Modules.Power_r = ComboBoxValueGet(Power_Set_rr, Modules.Power_enum_r);
+            Modules.Power_r = ComboBoxValueGet(Power_Set_rr, Modules.Power_enum_r);
             if (Modules.LanguageFlag == (int)Module.Language.Chinese)
             {
                 Modules.TranslateMode_r = ComboBoxValueGet(TranslateMode_Set_r, Modules.TranslateMode_enum_CH);
@@ -1569,7 +1572,7 @@ namespace RF_Setting_E22_
                 }
             }
 
-            UI_ValueUpdate();
+            UI_ValueUpdate_r();
         }
 
 

@@ -44,8 +44,10 @@ namespace RF_Setting_E22_
         public string[] UartRate_enum = { "1200", "2400", "4800", "9600", "19200", "38400", "57600", "115200" };
         public string[] UartParity_enum = { "8N1", "8O1", "8E1" };
         public string[] AirRate_enum = { "2.4k", "4.8k", "9.6k", "19.2k", "38.4k", "62.5k" };
+        public string[] AirRate_enum_r = { "2.4k", "4.8k", "9.6k", "19.2k", "38.4k", "62.5k" };//远程型号的列表，由 windowDisplay_r 按配置文件改写
         public string[] PacketLen_enum = { "200Bytes", "128Bytes", "64Bytes", "32Bytes" };
         public string[] Power_enum = { "22dBm", "17dBm", "13dBm", "10dBm" };
+        public string[] Power_enum_r = { "22dBm", "17dBm", "13dBm", "10dBm" };
         public string[] Power30dBm_enum = { "30dBm", "27dBm", "24dBm", "21dBm" };
         public string[] WOR_enum = { "500ms", "1000ms", "1500ms", "2000ms", "2500ms", "3000ms", "3500ms", "4000ms" };
         public string[] RSSI_enum_EN = { "Disable", "Enable" };
