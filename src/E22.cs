@@ -21,7 +21,7 @@ namespace RF_Setting_E22_
         public static string deviceModelsType = "";
         /// <summary>
         /// succ is 1 when the last version read got a reply with the expected header, and 0 when
-        /// the header differed.
+        /// the header differed (or, for the remote read, no reply came).
         /// </summary>
         private byte succ;
         private delegate void TeDispDelegate(bool value);
@@ -547,6 +547,7 @@ namespace RF_Setting_E22_
             string[] StrList = { "Remote Module No response！！！", "远程模块无响应！！！" };
             string[] StrList_1 = { "Remote Read Param Success！！！", "远程读取参数成功！！！" };
             string[] StrList_2 = { "Remote Read Param Failed！！！", "远程读取参数失败！！！" };
+            succ = 0;//无应答时不沿用上次的结果
             Port_handler.Discard_data();
             Thread.Sleep(200);
             Port_handler.Write_data(buff_w, (byte)buff_w.Length);
@@ -905,7 +906,16 @@ namespace RF_Setting_E22_
         {
             byte[] buff = new byte[11];
             byte[] buff_r = new byte[11];
-            StrConvertToParam();
+            string[] StrList = { "Params error！", "参数错误！" };
+            try
+            {
+                StrConvertToParam();
+            }
+            catch (Exception)//地址、信道或密钥为空或不是整数时不写入
+            {
+                System.Windows.Forms.MessageBox.Show(StrList[Modules.LanguageFlag]);//提示参数错误
+                return;
+            }
             // StrConvertToParam ends by calling UI_ValueUpdate, so Modules.AirRate is a list index
             // when this frame is built. The next line adds 2 to byte 5 of the frame, so index 1
             // goes out as code 3.
@@ -1319,8 +1329,7 @@ namespace RF_Setting_E22_
                     // The version read runs before the screen update because UI_ValueUpdate_r
                     // calls windowDisplay_r, which picks option lists from the Name_r, frequency
                     // and power just read. The message that follows depends on succ from that
-                    // read. If that read timed out, succ still holds the result of the previous
-                    // version read.
+                    // read, which is 0 if that read timed out.
                     ReadModuleVersion_r();
                     this.Invoke(new UI_DispDelegate(UI_ValueUpdate_r));//执行委托方法
                     if (1 == succ)
@@ -1392,8 +1401,8 @@ namespace RF_Setting_E22_
         private void Remote_Config_button_Click_1(object sender, EventArgs e)
         {
             Modules.read_flagsr = 0;
-            // A write starts only when write_flagsr is 0. It is set to 1 here and cleared again at
-            // the end, and on both outcomes of the first branch.
+            // A write starts only when write_flagsr is 0. It is set to 1 here and cleared again on
+            // every outcome.
             if (Modules.write_flagsr == 0)
             {
                 Modules.write_flagsr = 1;
@@ -1401,8 +1410,12 @@ namespace RF_Setting_E22_
                 byte[] buff = new byte[14];
                 byte[] buff_r = new byte[14];
                 // StrConvertToParam_r fills the _r fields from the remote boxes. The frame is then
-                // built from them and sent as 14 bytes.
-                StrConvertToParam_r();
+                // built from them and sent as 14 bytes; if a text box is not a number, nothing is sent.
+                if (StrConvertToParam_r() == false)
+                {
+                    Modules.write_flagsr = 0;
+                    return;
+                }
                 Modules.CovertByteParamToBuff_r(ref buff);
                 Port_handler.Discard_data();
                 Port_handler.Write_data(buff, (byte)buff.Length);
@@ -1455,11 +1468,13 @@ namespace RF_Setting_E22_
                         if (Modules.LanguageFlag == (int)Module.Language.Chinese)//中文界面
                         {
                             System.Windows.Forms.MessageBox.Show("写入成功！！！");
+                            Modules.write_flagsr = 0;
                             return;
                         }
                         else if (Modules.LanguageFlag == (int)Module.Language.English)//英文界面
                         {
                             System.Windows.Forms.MessageBox.Show("Write param succeed！！！");
+                            Modules.write_flagsr = 0;
                             return;
                         }
                     }
@@ -1487,7 +1502,7 @@ namespace RF_Setting_E22_
         /// 将列表中的参数字符串转换为参数数值 - r
         /// 设置空中速率相关不兼容处理，逐个比较，EEPROM、CH_E220等等
         /// </summary>
-        private void StrConvertToParam_r()
+        private bool StrConvertToParam_r()
         {
             Modules.UartRate_r = ComboBoxValueGet(Baud_Set_r, Modules.UartRate_enum);
             Modules.UartParity_r = ComboBoxValueGet(Parity_Set_r, Modules.UartParity_enum);
@@ -1516,8 +1531,8 @@ namespace RF_Setting_E22_
 
             }
             // The text fields are converted one after another. If one is empty or not a number,
-            // the fields converted before it keep their new values and the rest keep their old
-            // ones.
+            // the fields converted before it keep their new values, the rest keep their old
+            // ones, and false tells the caller not to send them.
             try
             {
                 // NETID is capped at 255. Its box allows 3 digits, so 999 is written as 255.
@@ -1544,7 +1559,7 @@ namespace RF_Setting_E22_
                     System.Windows.Forms.MessageBox.Show("Params error！");
                     Modules.write_flagsr = 0; 
                 }
-                return;
+                return false;
             }
 
             // Same channel caps as StrConvertToParam, applied to Channel_r and keyed on
@@ -1573,6 +1588,7 @@ namespace RF_Setting_E22_
             }
 
             UI_ValueUpdate_r();
+            return true;
         }
 
 
