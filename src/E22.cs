@@ -258,7 +258,7 @@ namespace RF_Setting_E22_
                 Power_lable.Text = Modules.Power_lable[(int)Module.Language.Chinese];//刷新发射功率
                 Addr_lable.Text = Modules.Addr_lable[(int)Module.Language.Chinese];//刷新本机地址
                 Channel_lable.Text = Modules.Channel_lable[(int)Module.Language.Chinese];//刷新本机信道
-                Keys_label.Text = Modules.Keys_label[(int)Modules.LanguageFlag];//刷新密钥
+                Keys_label.Text = Modules.Keys_label[Modules.LanguageFlag];//刷新密钥
                 //对端设置
                 Baud_lable_r.Text = Modules.UartRate_lable[(int)Module.Language.Chinese];//刷新波特率
                 Parity_lable_r.Text = Modules.UartParity_lable[(int)Module.Language.Chinese];//刷新校验方式
@@ -275,7 +275,7 @@ namespace RF_Setting_E22_
                 Addr_lable_r.Text = Modules.Addr_lable[(int)Module.Language.Chinese];//刷新本机地址
                 Channel_lable_r.Text = Modules.Channel_lable[(int)Module.Language.Chinese];//刷新本机信道
                 NETID_lable_r.Text = Modules.NETID_lable[(int)Module.Language.Chinese];//刷新网络ID
-                Keys_label_r.Text = Modules.Keys_label[(int)Modules.LanguageFlag];//刷新密钥
+                Keys_label_r.Text = Modules.Keys_label[Modules.LanguageFlag];//刷新密钥
 
                 Read_button.Text = Modules.Read_button_Text[(int)Module.Language.Chinese];
 
@@ -325,7 +325,7 @@ namespace RF_Setting_E22_
                 Power_lable.Text = Modules.Power_lable[(int)Module.Language.English];//刷新发射功率
                 Addr_lable.Text = Modules.Addr_lable[(int)Module.Language.English];//刷新本机地址
                 Channel_lable.Text = Modules.Channel_lable[(int)Module.Language.English];//刷新本机信道
-                Keys_label.Text = Modules.Keys_label[(int)Modules.LanguageFlag];//刷新密钥
+                Keys_label.Text = Modules.Keys_label[Modules.LanguageFlag];//刷新密钥
 
                 Read_button.Text = Modules.Read_button_Text[(int)Module.Language.English];
                 
@@ -344,7 +344,7 @@ namespace RF_Setting_E22_
                 Addr_lable_r.Text = Modules.Addr_lable[(int)Module.Language.English];//刷新本机地址
                 Channel_lable_r.Text = Modules.Channel_lable[(int)Module.Language.English];//刷新本机信道
                 NETID_lable_r.Text = Modules.NETID_lable[(int)Module.Language.English];//刷新网络ID
-                Keys_label_r.Text = Modules.Keys_label[(int)Modules.LanguageFlag];//刷新密钥
+                Keys_label_r.Text = Modules.Keys_label[Modules.LanguageFlag];//刷新密钥
 
                 if (Port_handler.IsOpen())//状态按钮
                 {
@@ -470,23 +470,23 @@ namespace RF_Setting_E22_
             string[] strReg = new string[] { "Parameter: ", "参数: " };
             string[] strFre = new string[] { "FrequencyStr: ", "频率: " };
             MSG_TXB.Clear();
-            MSG_TXB.AppendText(StrName[(int)Modules.LanguageFlag] + "\r\n");
+            MSG_TXB.AppendText(StrName[Modules.LanguageFlag] + "\r\n");
             // Version is split into nibbles: 0x12 shows as 1.2, and 0x1A as 1.10.
-            MSG_TXB.AppendText(strVer[(int)Modules.LanguageFlag] + System.Convert.ToString(Modules.Version / 16)+"."+ System.Convert.ToString(Modules.Version % 16)+ "\r\n");          
+            MSG_TXB.AppendText(strVer[Modules.LanguageFlag] + System.Convert.ToString(Modules.Version / 16)+"."+ System.Convert.ToString(Modules.Version % 16)+ "\r\n");          
 
             if (10 == Modules.Bf433or868)
             {//e220-400T22s
                 // Channel is added in MHz to the band base, so channel 23 shows as 433.125MHz.
                 // Bf433or868 values other than 10 and 11 print no frequency line.
-                MSG_TXB.AppendText(strFre[(int)Modules.LanguageFlag] + (Modules.Channel + 410.125).ToString()+"MHz" + "\r\n");
+                MSG_TXB.AppendText(strFre[Modules.LanguageFlag] + (Modules.Channel + 410.125).ToString()+"MHz" + "\r\n");
             }
             else if (11 == Modules.Bf433or868)
             {//e220-900T22s
-                MSG_TXB.AppendText(strFre[(int)Modules.LanguageFlag] + (Modules.Channel + 850.125).ToString() + "MHz" + "\r\n");
+                MSG_TXB.AppendText(strFre[Modules.LanguageFlag] + (Modules.Channel + 850.125).ToString() + "MHz" + "\r\n");
             }
 
 
-            MSG_TXB.AppendText(strReg[(int)Modules.LanguageFlag] +Modules.ParamToSring());
+            MSG_TXB.AppendText(strReg[Modules.LanguageFlag] +Modules.ParamToSring());
             // AppendText leaves the caret at the end. Resetting the selection and scrolling to the
             // caret brings the view back to the first line.
             MSG_TXB.SelectionLength = 0;
@@ -659,30 +659,30 @@ namespace RF_Setting_E22_
             string[] strReg = new string[] { "Parameter: ", "参数: " };
             string[] strFre = new string[] { "FrequencyStr: ", "频率: " };
             MSG_TXB.Clear();
-            MSG_TXB.AppendText(StrName[(int)Modules.LanguageFlag] + "\r\n");
+            MSG_TXB.AppendText(StrName[Modules.LanguageFlag] + "\r\n");
             // Name_r is printed in hexadecimal, so 0x400 reads as E400.
-            MSG_TXB.AppendText(StrName1[(int)Modules.LanguageFlag] + System.Convert.ToString(Modules.Name_r, 16) + "\r\n");//方便匹配400 230 900  
+            MSG_TXB.AppendText(StrName1[Modules.LanguageFlag] + System.Convert.ToString(Modules.Name_r, 16) + "\r\n");//方便匹配400 230 900  
 
-            MSG_TXB.AppendText(strVer[(int)Modules.LanguageFlag] + System.Convert.ToString(Modules.Version_r / 16) + "." + System.Convert.ToString(Modules.Version_r % 16) + "\r\n");
+            MSG_TXB.AppendText(strVer[Modules.LanguageFlag] + System.Convert.ToString(Modules.Version_r / 16) + "." + System.Convert.ToString(Modules.Version_r % 16) + "\r\n");
             if(11 == Modules.myFrequency_r)
             {
-                MSG_TXB.AppendText(strFre[(int)Modules.LanguageFlag] + (Modules.Channel_r + 850.125).ToString() + "MHz" + "\r\n");
+                MSG_TXB.AppendText(strFre[Modules.LanguageFlag] + (Modules.Channel_r + 850.125).ToString() + "MHz" + "\r\n");
             }
             else if(10 == Modules.myFrequency_r||4 == Modules.myFrequency_r)
             {
                 // Frequency codes 10 and 4 share the 410.125 MHz base.
-                MSG_TXB.AppendText(strFre[(int)Modules.LanguageFlag] + (Modules.Channel_r + 410.125).ToString() + "MHz" + "\r\n");
+                MSG_TXB.AppendText(strFre[Modules.LanguageFlag] + (Modules.Channel_r + 410.125).ToString() + "MHz" + "\r\n");
             }
             else if(2 == Modules.myFrequency_r)
             {
                 // This band steps 0.25 MHz per channel, so channel 40 shows as 230.125MHz.
-                MSG_TXB.AppendText(strFre[(int)Modules.LanguageFlag] + (Modules.Channel_r * 0.25 + 220.125).ToString() + "MHz" + "\r\n");
+                MSG_TXB.AppendText(strFre[Modules.LanguageFlag] + (Modules.Channel_r * 0.25 + 220.125).ToString() + "MHz" + "\r\n");
             }
             else
             {
                 MessageBox.Show("error","read err!");
             }
-            MSG_TXB.AppendText(strReg[(int)Modules.LanguageFlag] + Modules.ParamToSring_r());
+            MSG_TXB.AppendText(strReg[Modules.LanguageFlag] + Modules.ParamToSring_r());
             MSG_TXB.SelectionLength = 0;
             MSG_TXB.SelectionStart = 0;
             MSG_TXB.ScrollToCaret();
