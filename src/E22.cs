@@ -1510,7 +1510,6 @@ namespace RF_Setting_E22_
             Modules.PacketLen_r = ComboBoxValueGet(PacketLen_Set_r, Modules.PacketLen_enum);
             Modules.WOR_r = ComboBoxValueGet(WorCycle_Set_r, Modules.WOR_enum);
             Modules.Power_r = ComboBoxValueGet(Power_Set_rr, Modules.Power_enum_r);
-            Modules.Power_r = ComboBoxValueGet(Power_Set_rr, Modules.Power_enum_r);
             if (Modules.LanguageFlag == (int)Module.Language.Chinese)
             {
                 Modules.TranslateMode_r = ComboBoxValueGet(TranslateMode_Set_r, Modules.TranslateMode_enum_CH);
