@@ -703,7 +703,7 @@ namespace RF_Setting_E22_
             string[] ConfigListTemp = ConfigFile.Split('*');//参数配置文件切割
             string[] ConfigModelsVersion;
 
-            int v = 0; string[] _ConfigFile1;
+            int v = 0; string[] _AirRateList;
             for (int i = 0; i < 8; i++)
             {
                 v = (2 * i + 1);
@@ -714,42 +714,42 @@ namespace RF_Setting_E22_
                 _ConfigFile = ConfigListTemp[(v + 1)].Split('#');
                 if (deviceModelsType == ConfigModelsVersion[0])
                 {
-                    _ConfigFile1 = _ConfigFile[3].Split(':')[1].Split('/');
+                    _AirRateList = _ConfigFile[3].Split(':')[1].Split('/');
 
-                    string[] _Bf433 = _ConfigFile[5].Split(':')[1].Split('/');
+                    string[] _PowerList = _ConfigFile[5].Split(':')[1].Split('/');
 
                     byte j = 0;
-                    foreach (string _ConfigFile2 in _ConfigFile1)
+                    foreach (string AirRateItem in _AirRateList)
                     {
                         // Options overwrite Modules.AirRate_enum by position. That array needs at
                         // least as many slots as the file lists, and slots past that count keep
                         // their earlier text. airEnumLength records how many were written.
-                        Modules.AirRate_enum[j++] = _ConfigFile2;
+                        Modules.AirRate_enum[j++] = AirRateItem;
                     }
                     airEnumLength = j;//获得速率选项
 
                     j = 0;
-                    foreach (string Bf433 in _Bf433)
+                    foreach (string PowerItem in _PowerList)
                     {
-                        Modules.Power_enum[j++] = Bf433;
+                        Modules.Power_enum[j++] = PowerItem;
                     }                                      
 
 
                     // The boxes take the file's lists directly, so list positions line up with the
                     // indexes ComboBoxValueGet returns against AirRate_enum and Power_enum.
                     Airrate_Set.Items.Clear();
-                    Airrate_Set.Items.AddRange(_ConfigFile1);
+                    Airrate_Set.Items.AddRange(_AirRateList);
                     Power_Set.Items.Clear();
-                    Power_Set.Items.AddRange(_Bf433);
+                    Power_Set.Items.AddRange(_PowerList);
 
 
                     string[] _Channel = _ConfigFile[0].Split(':');
                     string[] _AirRate = _ConfigFile[1].Split(':');
                     Modules.defChannel = (byte)System.Convert.ToInt16(_Channel[1]);
                     j = 0;
-                    foreach (string _ConfigFile3 in _ConfigFile1)
+                    foreach (string AirRateItem in _AirRateList)
                     {
-                        if (_AirRate[1] == _ConfigFile1[j++])
+                        if (_AirRate[1] == _AirRateList[j++])
                         {
                             break;
                         }
@@ -776,7 +776,7 @@ namespace RF_Setting_E22_
             string[] ConfigListTemp = ConfigFile.Split('*');
             string[] ConfigModelsVersion;
 
-            int v = 0; string[] _ConfigFile1;
+            int v = 0; string[] _AirRateList;
             for (int i = 0; i < 8; i++)
             {
                 v = (2 * i + 1);
@@ -784,35 +784,35 @@ namespace RF_Setting_E22_
                 _ConfigFile = ConfigListTemp[(v + 1)].Split('#');
                 if (deviceModelsType == ConfigModelsVersion[0])
                 {
-                    _ConfigFile1 = _ConfigFile[3].Split(':')[1].Split('/');
+                    _AirRateList = _ConfigFile[3].Split(':')[1].Split('/');
 
-                    string[] _Bf433 = _ConfigFile[5].Split(':')[1].Split('/');
+                    string[] _PowerList = _ConfigFile[5].Split(':')[1].Split('/');
 
                     byte j = 0;
-                    foreach (string _ConfigFile2 in _ConfigFile1)
+                    foreach (string AirRateItem in _AirRateList)
                     {
-                        Modules.AirRate_enum_r[j++] = _ConfigFile2;
+                        Modules.AirRate_enum_r[j++] = AirRateItem;
                     }
                     airEnumLength = j;//获得速率选项
 
                     j = 0;
-                    foreach (string Bf433 in _Bf433)
+                    foreach (string PowerItem in _PowerList)
                     {
-                        Modules.Power_enum_r[j++] = Bf433;
+                        Modules.Power_enum_r[j++] = PowerItem;
                     }
 
                     Airrate_Set_r.Items.Clear();
-                    Airrate_Set_r.Items.AddRange(_ConfigFile1);
+                    Airrate_Set_r.Items.AddRange(_AirRateList);
                     Power_Set_rr.Items.Clear();
-                    Power_Set_rr.Items.AddRange(_Bf433);
+                    Power_Set_rr.Items.AddRange(_PowerList);
 
                     string[] _Channel = _ConfigFile[0].Split(':');
                     string[] _AirRate = _ConfigFile[1].Split(':');
                     Modules.defChannel_r = (byte)System.Convert.ToInt16(_Channel[1]);
                     j = 0;
-                    foreach (string _ConfigFile3 in _ConfigFile1)
+                    foreach (string AirRateItem in _AirRateList)
                     {
-                        if (_AirRate[1] == _ConfigFile1[j++])
+                        if (_AirRate[1] == _AirRateList[j++])
                         {
                             break;
                         }
