@@ -474,13 +474,13 @@ namespace RF_Setting_E22_
             // Version is split into nibbles: 0x12 shows as 1.2, and 0x1A as 1.10.
             MSG_TXB.AppendText(strVer[Modules.LanguageFlag] + System.Convert.ToString(Modules.Version / 16)+"."+ System.Convert.ToString(Modules.Version % 16)+ "\r\n");          
 
-            if (10 == Modules.Bf433or868)
+            if (10 == Modules.myFrequency)
             {//e220-400T22s
                 // Channel is added in MHz to the band base, so channel 23 shows as 433.125MHz.
-                // Bf433or868 values other than 10 and 11 print no frequency line.
+                // myFrequency values other than 10 and 11 print no frequency line.
                 MSG_TXB.AppendText(strFre[Modules.LanguageFlag] + (Modules.Channel + 410.125).ToString()+"MHz" + "\r\n");
             }
-            else if (11 == Modules.Bf433or868)
+            else if (11 == Modules.myFrequency)
             {//e220-900T22s
                 MSG_TXB.AppendText(strFre[Modules.LanguageFlag] + (Modules.Channel + 850.125).ToString() + "MHz" + "\r\n");
             }

@@ -81,7 +81,6 @@ namespace RF_Setting_E22_
         public byte Version, Version_r;
         public byte myPower, myPower_r;//最大功率 dBm
         public byte myFrequency, myFrequency_r;//频段编码
-        public byte Bf433or868 { get { return myFrequency; } }
         public byte PowerLevel { get { return myPower; } }
 
         /// <summary>
